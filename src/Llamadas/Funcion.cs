@@ -25,6 +25,19 @@ namespace Dalrazo.Bd.Llamadas {
             if (conexion == null) {
                 throw new System.ArgumentNullException(nameof(conexion), "No hay conexión en la que ejecutar el procedimiento.");
             }
+            // The binding of T is compiled once, then only handed the connection on each call.
+            Enlazado<T>.Enlazar ??= Compilar<T>();
+            return Enlazado<T>.Enlazar(conexion);
+        }
+
+        private static class Enlazado<T> where T : System.Delegate {
+            internal static System.Func<System.Data.IDbConnection, T> Enlazar;
+        }
+
+        /// <summary>
+        /// Compila, a partir de una conexión, el delegado T enlazado a su procedimiento.
+        /// </summary>
+        private static System.Func<System.Data.IDbConnection, T> Compilar<T>() where T : System.Delegate {
             System.Type tipo = typeof(T);
             NombreAttribute nombre = tipo.GetCustomAttribute<NombreAttribute>();
             if (nombre == null) {
@@ -47,6 +60,7 @@ namespace Dalrazo.Bd.Llamadas {
             for (int i = 0; i < parametros.Length; i++) {
                 argumentos[i] = Expression.Parameter(parametros[i].ParameterType, parametros[i].Name);
             }
+            ParameterExpression conexion = Expression.Parameter(typeof(System.Data.IDbConnection), "conexion");
             ParameterExpression valores = Expression.Variable(typeof(object[]), "valores");
             Expression[] entradas = new Expression[procedimiento.Length];
             for (int i = 0; i < procedimiento.Length; i++) {
@@ -57,7 +71,7 @@ namespace Dalrazo.Bd.Llamadas {
             System.Collections.Generic.List<Expression> cuerpo = new System.Collections.Generic.List<Expression> {
                 Expression.Assign(valores, Expression.NewArrayInit(typeof(object), entradas)),
                 Expression.Call(typeof(Funcion).GetMethod(nameof(Ejecutar), BindingFlags.NonPublic | BindingFlags.Static),
-                    Expression.Constant(conexion), argumentos[0], Expression.Constant(nombre.Nombre),
+                    conexion, argumentos[0], Expression.Constant(nombre.Nombre),
                     Expression.Constant(procedimiento), Expression.Constant(tipos), valores)
             };
             for (int i = 0; i < procedimiento.Length; i++) {
@@ -68,7 +82,8 @@ namespace Dalrazo.Bd.Llamadas {
                     cuerpo.Add(Expression.Assign(argumentos[i + 1], Expression.Convert(valor, destino)));
                 }
             }
-            return Expression.Lambda<T>(Expression.Block(new[] { valores }, cuerpo), argumentos).Compile();
+            return Expression.Lambda<System.Func<System.Data.IDbConnection, T>>(
+                Expression.Lambda<T>(Expression.Block(new[] { valores }, cuerpo), argumentos), conexion).Compile();
         }
 
         /// <summary>
