@@ -248,6 +248,10 @@ CREATE OR REPLACE PROCEDURE INTEGRACION_INTEGRAR(IN p_idspyro VARCHAR(50), IN p_
         OUT p_mensaje_error VARCHAR(4000))
 BEGIN
     SET p_mensaje_error = error_cabecera(p_idspyro);
+    -- A header already integrated has its vouchers in bono: a second copy would double them.
+    IF p_mensaje_error IS NULL AND EXISTS (SELECT 1 FROM csingp WHERE idspyro = p_idspyro AND estado = 'INTE') THEN
+        SET p_mensaje_error = CONCAT('La integración ', p_idspyro, ' ya está integrada');
+    END IF;
     IF p_mensaje_error IS NULL THEN
         INSERT INTO bono (idspyro, idexterno, tipo_evento, empgrupo_cod, emp_cod, gpoper_cod, fecha, horacomi, horafin,
                 horas, c_uni1ok, c_uni2ok, gphoratip_cod, gptrabtip_cod, gpoftip_cod, n_orden, n_fase, gpsecc_cod,

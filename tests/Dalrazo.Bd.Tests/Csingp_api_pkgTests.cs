@@ -175,6 +175,9 @@ namespace Dalrazo.Bd.Tests {
             Csingp_api_pkg.INTEGRACION_INTEGRAR(_transaccion, idspyro, "EXT-CAB");
             Assert.Equal("INTE", Fila("csingp", "idspyro", idspyro)[2]);
             Assert.Equal(Fila("csingpbono", "idspyro", idspyro)[1..], Fila("bono", "idspyro", idspyro)[1..25]);
+            // A second call would copy the vouchers again.
+            Assert.Throws<DalrazoException>(() => Csingp_api_pkg.INTEGRACION_INTEGRAR(_transaccion, idspyro, "EXT-CAB"));
+            Assert.Equal(1L, Contar("bono", "idspyro", idspyro));
         }
 
         [Fact]
