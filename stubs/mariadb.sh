@@ -20,11 +20,11 @@ if [ "${1:-start}" = stop ]; then
     exit 0
 fi
 
-if ! command -v mariadbd >/dev/null && [ ! -x /usr/sbin/mariadbd ]; then
+export PATH=$PATH:/usr/sbin
+if ! command -v mariadbd >/dev/null; then
     apt-get update -q
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q mariadb-server
 fi
-export PATH=$PATH:/usr/sbin
 
 if ! responde; then
     mkdir -p "$datos"
